@@ -65,8 +65,8 @@ namespace IPv4AddressConverter
         {
             try
             {
-                // This is the only place address is set. Setting e.Cancel below keeps focus in the
-                // box.
+                // This is the only place address is set. Setting e.Cancel and the Focus call below
+                // keep focus in the box.
                 this.address = IPv4.Address.Parse(textBoxUserInput.Text);
 
             }
@@ -74,6 +74,7 @@ namespace IPv4AddressConverter
             {
                 // Don't carry on if it isn't valid
                 MessageBox.Show(ex.Message, this.Text);
+                textBoxUserInput.Focus();
                 e.Cancel = true;
             }
         }
