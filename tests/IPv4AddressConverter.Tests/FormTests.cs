@@ -114,10 +114,20 @@ namespace IPv4AddressConverter.Tests
         public void CloseEndsTheProgram()
         {
             var form = new FormIPv4AddressConverter();
-            form.Shown += (s, e) => Find<Button>(form, "buttonClose").PerformClick();
+            bool closed = false;
+            form.Shown += (s, e) =>
+            {
+                Find<Button>(form, "buttonClose").PerformClick();
+                closed = form.IsDisposed;
+                if (!closed)
+                {
+                    // Ends the loop where the button fails, so the test fails instead of hanging.
+                    Application.ExitThread();
+                }
+            };
             Application.Run(form);
 
-            Assert.True(form.IsDisposed);
+            Assert.True(closed);
         }
 
         [Fact]
