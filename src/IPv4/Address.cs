@@ -120,7 +120,7 @@ namespace IPv4
                 uint sum = 0;
                 unchecked
                 {
-                    Console.WriteLine((int)Raw[0]);
+                    Console.WriteLine(Raw[0]);
                     sum += (uint)Raw[0] << 24;
                     sum += (uint)Raw[1] << 16;
                     sum += (uint)Raw[2] << 8;
