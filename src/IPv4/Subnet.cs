@@ -64,8 +64,8 @@ namespace IPv4
 
         /// <summary>
         /// This is an implementation of the increment-with-carry algorithm.
-        /// We go backwards from the LSB (32) until we get back to the subnet
-        /// portion. The idea is to flip all the bits from 1 to 0 to 1 until
+        /// We go backwards from bit SubPrefix until we get back to the network
+        /// portion (NetPrefix). The idea is to flip all the bits from 1 to 0 until
         /// we find the first bit to be 0. Set that bit to one, and return.
         /// </summary>
         public static int Next(Address Addr, int NetPrefix, int SubPrefix)
